@@ -172,7 +172,7 @@ namespace USB_RGB
 
                 catch (EndOfStreamException ex)
                 {
-                    MessageBox.Show("{0} caught and ignored. Using default values.", ex.GetType().Name);
+                    MessageBox.Show(string.Format("{0} caught and ignored. Using default values.", ex.GetType().Name));
                 }
                 finally
                 {
