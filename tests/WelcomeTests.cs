@@ -27,14 +27,6 @@ namespace USB_RGB.Tests
             File.Delete(path);
         }
 
-        private static void Put(byte[] file, int offset, int value)
-        {
-            for (int i = 0; i < 4; i++)
-            {
-                file[offset + i] = (byte)((value >> (24 - 8 * i)) ^ 0x0f);
-            }
-        }
-
         [Fact]
         public void Start_RevealsPicturesThenShowsHaloWithSettingsRead()
         {
@@ -46,7 +38,7 @@ namespace USB_RGB.Tests
             int[] values = { 0x102, 900, 10, 20, 30, 40, -5 };
             for (int k = 0; k < values.Length; k++)
             {
-                Put(file, 4 * k, values[k]);
+                Welcome.Int32_TO_Byte(4 * k, values[k], ref file);
             }
             File.WriteAllBytes(path, file);
             Class1.F_HALO = null;
