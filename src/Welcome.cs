@@ -82,11 +82,9 @@ namespace USB_RGB
         }
         public bool Read_Setup()
         {
-            // With no file, HALO keeps whatever values it already had.
-            if (System.IO.File.Exists(fileName_INI))
+            // With no file, or a short one, HALO keeps whatever values it already had.
+            if (System.IO.File.Exists(fileName_INI) && ini_Read())
             {
-                ini_Read();
-
                 Byte_TO_Int32(PT_MODE, ref HALO.MODE, INI_BUF);
 
                 Byte_TO_Int32(PT_length, ref HALO.RGB_BUF_length, INI_BUF);
@@ -152,7 +150,7 @@ namespace USB_RGB
                 mun = mun | (Array[p + i] ^ 0x0f);
             }
         }
-        public void ini_Read()
+        public bool ini_Read()
         {
             if (File.Exists(fileName_INI))
             {
@@ -160,13 +158,15 @@ namespace USB_RGB
                 try
                 {
                     // An empty file leaves INI_BUF as it was; a short file stops at
-                    // EndOfStreamException with only the bytes read so far replaced.
+                    // EndOfStreamException with only the bytes read so far replaced. Only a
+                    // whole file returns true.
                     if (stream.PeekChar() != -1)
                     {
                         for (int i = 0; i < PT_LAST; ++i)
                         {
                             INI_BUF[i] = stream.ReadByte();
                         }
+                        return true;
                     }
                 }
 
@@ -179,6 +179,7 @@ namespace USB_RGB
                     stream.Close();
                 }
             }
+            return false;
         }
 
         public static void ini_Save()

@@ -111,7 +111,7 @@ namespace USB_RGB.Tests
         }
 
         [Fact]
-        public void MissingOrEmptyFile_KeepsWhatWasThere()
+        public void MissingEmptyOrShortFile_KeepsWhatWasThere()
         {
             File.Delete(path);
             HALO.MODE = 7;
@@ -123,8 +123,28 @@ namespace USB_RGB.Tests
                 File.WriteAllBytes(path, new byte[0]);
                 Welcome.INI_BUF[0] = 0x42;
                 byte[] before = (byte[])Welcome.INI_BUF.Clone();
-                welcome.ini_Read();
+                Assert.False(welcome.Read_Setup());
                 Assert.Equal(before, Welcome.INI_BUF);
+                Assert.Equal(7, HALO.MODE);
+
+                // A short file is reported in a message box, which the timer closes.
+                File.WriteAllBytes(path, new byte[100]);
+                int boxes = 0;
+                using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                        {
+                            box.Close();
+                            boxes++;
+                        }
+                    };
+                    timer.Start();
+                    Assert.False(welcome.Read_Setup());
+                }
+                Assert.Equal(1, boxes);
+                Assert.Equal(7, HALO.MODE);
             }
         }
     }
