@@ -130,24 +130,24 @@ namespace USB_RGB
             ini_Save();
 
         }
-        public static void Int32_TO_Byte(int p, int mun, ref byte[] Array)
+        public static void Int32_TO_Byte(int p, int num, ref byte[] Array)
         {
             for (int i = 3; i >= 0; i--)
             {
                 // Bytes are stored high byte first, each XORed with 0x0f: 0x00000102 becomes 0F 0F
                 // 0E 0D.
-                Array[p + i] =(byte)((byte)(mun&0xff)^0x0f);
-                mun = mun >> 8;
+                Array[p + i] =(byte)((byte)(num&0xff)^0x0f);
+                num = num >> 8;
             }
         }
-        public static void Byte_TO_Int32(int p, ref int mun, byte[] Array)//大放到小 int
+        public static void Byte_TO_Int32(int p, ref int num, byte[] Array)//大放到小 int
         {
             for (int i = 0; i < 4; i++)
             {
-                // After four 8-bit shifts the old value of mun is pushed out, so the result
+                // After four 8-bit shifts the old value of num is pushed out, so the result
                 // depends only on the four bytes.
-                mun = mun << 8;
-                mun = mun | (Array[p + i] ^ 0x0f);
+                num = num << 8;
+                num = num | (Array[p + i] ^ 0x0f);
             }
         }
         public bool ini_Read()
