@@ -136,7 +136,7 @@ namespace USB_RGB
             {
                 // Bytes are stored high byte first, each XORed with 0x0f: 0x00000102 becomes 0F 0F
                 // 0E 0D.
-                Array[p + i] =(byte)((byte)(num&0xff)^0x0f);
+                Array[p + i] =(byte)((num&0xff)^0x0f);
                 num = num >> 8;
             }
         }
